@@ -425,4 +425,82 @@ namespace MouseBot
         /// </summary>
         public int Y;
     }
+
+    /// <summary>
+    /// Windows API imports from user32.
+    /// </summary>
+    [SuppressMessage("StyleCop.CSharp.MaintainabilityRules", "SA1402:FileMayOnlyContainASingleClass", Justification = "Nest in WinApi.")]
+    [SuppressMessage("StyleCop.CSharp.NamingRules", "SA1310:FieldNamesMustNotContainUnderscore", Justification = "Native code.")]
+    internal static class WinApi
+    {
+        /// <summary>
+        /// Hotkey pressed message.
+        /// </summary>
+        public const int WM_HOTKEY = 0x0312;
+
+        /// <summary>
+        /// Low-level mouse hook type.
+        /// </summary>
+        public const int WH_MOUSE_LL = 14;
+
+        /// <summary>
+        /// Hook procedure.
+        /// </summary>
+        /// <param name="code">Hook code.</param>
+        /// <param name="wParam">Mouse message.</param>
+        /// <param name="lParam">Pointer to MSLLHOOKSTRUCT.</param>
+        /// <returns>Result of the next hook.</returns>
+        public delegate IntPtr HookProc(int code, IntPtr wParam, IntPtr lParam);
+
+        /// <summary>
+        /// Defines a new window message that is unique throughout the system.
+        /// </summary>
+        /// <param name="message">Message name.</param>
+        /// <returns>Message identifier.</returns>
+        [DllImport("user32.dll", CharSet = CharSet.Unicode, SetLastError = true)]
+        public static extern int RegisterWindowMessage(string message);
+
+        /// <summary>
+        /// Sends message to window without waiting for it to be processed.
+        /// </summary>
+        /// <param name="hWnd">Window handle.</param>
+        /// <param name="msg">Message.</param>
+        /// <param name="wParam">First parameter.</param>
+        /// <param name="lParam">Second parameter.</param>
+        /// <returns>True if succesfull.</returns>
+        [DllImport("user32.dll", SetLastError = true)]
+        [return: MarshalAs(UnmanagedType.Bool)]
+        public static extern bool SendNotifyMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
+
+        /// <summary>
+        /// Installs hook procedure.
+        /// </summary>
+        /// <param name="hookType">Hook type.</param>
+        /// <param name="callback">Hook procedure.</param>
+        /// <param name="module">Module handle.</param>
+        /// <param name="threadId">Thread identifier.</param>
+        /// <returns>Hook handle.</returns>
+        [DllImport("user32.dll", SetLastError = true)]
+        public static extern IntPtr SetWindowsHookEx(int hookType, HookProc callback, IntPtr module, uint threadId);
+
+        /// <summary>
+        /// Removes hook procedure.
+        /// </summary>
+        /// <param name="hook">Hook handle.</param>
+        /// <returns>True if succesfull.</returns>
+        [DllImport("user32.dll", SetLastError = true)]
+        [return: MarshalAs(UnmanagedType.Bool)]
+        public static extern bool UnhookWindowsHookEx(IntPtr hook);
+
+        /// <summary>
+        /// Passes hook information to the next hook procedure.
+        /// </summary>
+        /// <param name="hook">Hook handle.</param>
+        /// <param name="code">Hook code.</param>
+        /// <param name="wParam">Mouse message.</param>
+        /// <param name="lParam">Pointer to MSLLHOOKSTRUCT.</param>
+        /// <returns>Result of the next hook.</returns>
+        [DllImport("user32.dll", SetLastError = true)]
+        public static extern IntPtr CallNextHookEx(IntPtr hook, int code, IntPtr wParam, IntPtr lParam);
+    }
 }

@@ -1,0 +1,166 @@
+namespace MouseBot {
+    partial class MouseBotForm {
+
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.toolStrip = new System.Windows.Forms.ToolStrip();
+            this.toolSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolAdd = new System.Windows.Forms.ToolStripButton();
+            this.toolEdit = new System.Windows.Forms.ToolStripButton();
+            this.toolDelete = new System.Windows.Forms.ToolStripButton();
+            this.toolSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolCut = new System.Windows.Forms.ToolStripButton();
+            this.toolCopy = new System.Windows.Forms.ToolStripButton();
+            this.toolPaste = new System.Windows.Forms.ToolStripButton();
+            this.toolClear = new System.Windows.Forms.ToolStripButton();
+            this.listCommands = new System.Windows.Forms.ListBox();
+            this.toolStrip.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // toolStrip
+            // 
+            this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolSeparator1,
+            this.toolAdd,
+            this.toolEdit,
+            this.toolDelete,
+            this.toolSeparator2,
+            this.toolCut,
+            this.toolCopy,
+            this.toolPaste,
+            this.toolClear});
+            this.toolStrip.Location = new System.Drawing.Point(0, 0);
+            this.toolStrip.Name = "toolStrip";
+            this.toolStrip.Size = new System.Drawing.Size(384, 25);
+            this.toolStrip.TabIndex = 0;
+            // 
+            // toolSeparator1
+            // 
+            this.toolSeparator1.Name = "toolSeparator1";
+            this.toolSeparator1.Size = new System.Drawing.Size(6, 25);
+            // 
+            // toolAdd
+            // 
+            this.toolAdd.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.toolAdd.Image = global::MouseBot.Properties.Resources.Add;
+            this.toolAdd.Name = "toolAdd";
+            this.toolAdd.Size = new System.Drawing.Size(23, 22);
+            this.toolAdd.Text = "Add";
+            this.toolAdd.ToolTipText = "Add command";
+            this.toolAdd.Click += new System.EventHandler(this.toolAdd_Click);
+            // 
+            // toolEdit
+            // 
+            this.toolEdit.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.toolEdit.Image = global::MouseBot.Properties.Resources.Edit;
+            this.toolEdit.Name = "toolEdit";
+            this.toolEdit.Size = new System.Drawing.Size(23, 22);
+            this.toolEdit.Text = "Edit";
+            this.toolEdit.ToolTipText = "Edit selected command";
+            this.toolEdit.Click += new System.EventHandler(this.toolEdit_Click);
+            // 
+            // toolDelete
+            // 
+            this.toolDelete.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.toolDelete.Image = global::MouseBot.Properties.Resources.Delete;
+            this.toolDelete.Name = "toolDelete";
+            this.toolDelete.Size = new System.Drawing.Size(23, 22);
+            this.toolDelete.Text = "Delete";
+            this.toolDelete.ToolTipText = "Delete selected commands";
+            this.toolDelete.Click += new System.EventHandler(this.toolDelete_Click);
+            // 
+            // toolSeparator2
+            // 
+            this.toolSeparator2.Name = "toolSeparator2";
+            this.toolSeparator2.Size = new System.Drawing.Size(6, 25);
+            // 
+            // toolCut
+            // 
+            this.toolCut.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.toolCut.Image = global::MouseBot.Properties.Resources.Cut;
+            this.toolCut.Name = "toolCut";
+            this.toolCut.Size = new System.Drawing.Size(23, 22);
+            this.toolCut.Text = "Cut";
+            this.toolCut.ToolTipText = "Cut selected commands";
+            this.toolCut.Click += new System.EventHandler(this.toolCut_Click);
+            // 
+            // toolCopy
+            // 
+            this.toolCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.toolCopy.Image = global::MouseBot.Properties.Resources.Copy;
+            this.toolCopy.Name = "toolCopy";
+            this.toolCopy.Size = new System.Drawing.Size(23, 22);
+            this.toolCopy.Text = "Copy";
+            this.toolCopy.ToolTipText = "Copy selected commands";
+            this.toolCopy.Click += new System.EventHandler(this.toolCopy_Click);
+            // 
+            // toolPaste
+            // 
+            this.toolPaste.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.toolPaste.Image = global::MouseBot.Properties.Resources.Paste;
+            this.toolPaste.Name = "toolPaste";
+            this.toolPaste.Size = new System.Drawing.Size(23, 22);
+            this.toolPaste.Text = "Paste";
+            this.toolPaste.ToolTipText = "Paste commands after selection";
+            this.toolPaste.Click += new System.EventHandler(this.toolPaste_Click);
+            // 
+            // toolClear
+            // 
+            this.toolClear.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.toolClear.Image = global::MouseBot.Properties.Resources.Clear;
+            this.toolClear.Name = "toolClear";
+            this.toolClear.Size = new System.Drawing.Size(23, 22);
+            this.toolClear.Text = "Clear";
+            this.toolClear.ToolTipText = "Remove all commands";
+            this.toolClear.Click += new System.EventHandler(this.toolClear_Click);
+            // 
+            // listCommands
+            // 
+            this.listCommands.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listCommands.FormattingEnabled = true;
+            this.listCommands.IntegralHeight = false;
+            this.listCommands.Location = new System.Drawing.Point(0, 25);
+            this.listCommands.Name = "listCommands";
+            this.listCommands.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
+            this.listCommands.Size = new System.Drawing.Size(384, 236);
+            this.listCommands.TabIndex = 1;
+            this.listCommands.DoubleClick += new System.EventHandler(this.toolEdit_Click);
+            // 
+            // MouseBotForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(384, 261);
+            this.Controls.Add(this.listCommands);
+            this.Controls.Add(this.toolStrip);
+            this.Name = "MouseBotForm";
+            this.Text = "MouseBot";
+            this.toolStrip.ResumeLayout(false);
+            this.toolStrip.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private System.Windows.Forms.ToolStrip toolStrip;
+        private System.Windows.Forms.ToolStripSeparator toolSeparator1;
+        private System.Windows.Forms.ToolStripButton toolAdd;
+        private System.Windows.Forms.ToolStripButton toolEdit;
+        private System.Windows.Forms.ToolStripButton toolDelete;
+        private System.Windows.Forms.ToolStripSeparator toolSeparator2;
+        private System.Windows.Forms.ToolStripButton toolCut;
+        private System.Windows.Forms.ToolStripButton toolCopy;
+        private System.Windows.Forms.ToolStripButton toolPaste;
+        private System.Windows.Forms.ToolStripButton toolClear;
+        private System.Windows.Forms.ListBox listCommands;
+    }
+}

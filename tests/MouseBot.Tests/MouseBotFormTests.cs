@@ -1,0 +1,95 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MouseBot.Tests
+{
+    public class MouseBotFormTests
+    {
+        private static readonly InputCommand Click = new InputCommand { InputAction = InputAction.MouseClick, Location = new Point(200, 150), MouseFlag = MouseFlag.LEFTDOWN | MouseFlag.LEFTUP };
+        private static readonly InputCommand Text = new InputCommand { InputAction = InputAction.TextInput, Text = "hello" };
+        private static readonly InputCommand Delay = new InputCommand { InputAction = InputAction.Delay, Delay = new InputDelay { Second = 1 } };
+
+        internal static void Add(MouseBotForm form, InputCommand command)
+        {
+            Forms.Answer<CommandDialog>(() => Forms.Click(form, "toolAdd"), dialog =>
+            {
+                dialog.Command = command;
+                dialog.DialogResult = DialogResult.OK;
+            });
+        }
+
+        [Fact]
+        public void AddAppendsTheDialogsCommand()
+        {
+            using (var form = new MouseBotForm())
+            {
+                form.Show();
+                Add(form, Click);
+                Add(form, Text);
+                Add(form, Delay);
+                Assert.Equal(new[] { "Mouse Click: Left Press at (200, 150)", "Text Input: hello", "Delay: 0 min 1 s 0 ms" }, Forms.Lines(form));
+            }
+        }
+
+        [Fact]
+        public void EditOpensTheDialogOnTheCommandAndReplacesIt()
+        {
+            using (var form = new MouseBotForm())
+            {
+                form.Show();
+                Forms.Items(form).Add(Click);
+                Forms.Get<ListBox>(form, "listCommands").SelectedIndex = 0;
+                var shown = Point.Empty;
+                Forms.Answer<CommandDialog>(() => Forms.Click(form, "toolEdit"), dialog =>
+                {
+                    shown = new Point((int)Forms.Get<NumericUpDown>(dialog, "numericClickX").Value, (int)Forms.Get<NumericUpDown>(dialog, "numericClickY").Value);
+                    Forms.Get<ComboBox>(dialog, "comboClickButton").SelectedIndex = 1;
+                    dialog.DialogResult = DialogResult.OK;
+                });
+                Assert.Equal(new Point(200, 150), shown);
+                Assert.Equal(new[] { "Mouse Click: Right Press at (200, 150)" }, Forms.Lines(form));
+            }
+        }
+
+        [Fact]
+        public void CutCopyAndPasteMoveCopiesAfterTheSelection()
+        {
+            using (var form = new MouseBotForm())
+            {
+                var list = Forms.Get<ListBox>(form, "listCommands");
+                list.Items.AddRange(new object[] { Click, Text, Delay });
+                list.SelectedIndex = 0;
+                Forms.Click(form, "toolCopy");
+                list.SelectedIndex = 1;
+                Forms.Click(form, "toolPaste");
+                Assert.Equal(new[] { Click.ToString(), Text.ToString(), Click.ToString(), Delay.ToString() }, Forms.Lines(form));
+                Assert.NotSame(Click, list.Items[2]);
+
+                list.ClearSelected();
+                list.SelectedIndex = 1;
+                Forms.Click(form, "toolCut");
+                Assert.Equal(new[] { Click.ToString(), Click.ToString(), Delay.ToString() }, Forms.Lines(form));
+                list.ClearSelected();
+                Forms.Click(form, "toolPaste");
+                Assert.Equal(Text.ToString(), list.Items[3].ToString());
+            }
+        }
+
+        [Fact]
+        public void DeleteRemovesTheSelectionAndClearEmptiesTheList()
+        {
+            using (var form = new MouseBotForm())
+            {
+                var list = Forms.Get<ListBox>(form, "listCommands");
+                list.Items.AddRange(new object[] { Click, Text, Delay });
+                list.SetSelected(0, true);
+                list.SetSelected(2, true);
+                Forms.Click(form, "toolDelete");
+                Assert.Equal(new[] { Text.ToString() }, Forms.Lines(form));
+                Forms.Click(form, "toolClear");
+                Assert.Empty(list.Items);
+            }
+        }
+    }
+}
