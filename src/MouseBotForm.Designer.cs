@@ -13,6 +13,9 @@ namespace MouseBot {
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
             this.toolStrip = new System.Windows.Forms.ToolStrip();
+            this.toolNew = new System.Windows.Forms.ToolStripButton();
+            this.toolLoad = new System.Windows.Forms.ToolStripButton();
+            this.toolSave = new System.Windows.Forms.ToolStripButton();
             this.toolSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolAdd = new System.Windows.Forms.ToolStripButton();
             this.toolEdit = new System.Windows.Forms.ToolStripButton();
@@ -22,6 +25,8 @@ namespace MouseBot {
             this.toolCopy = new System.Windows.Forms.ToolStripButton();
             this.toolPaste = new System.Windows.Forms.ToolStripButton();
             this.toolClear = new System.Windows.Forms.ToolStripButton();
+            this.toolSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolOptions = new System.Windows.Forms.ToolStripButton();
             this.listCommands = new System.Windows.Forms.ListBox();
             this.toolStrip.SuspendLayout();
             this.SuspendLayout();
@@ -29,6 +34,9 @@ namespace MouseBot {
             // toolStrip
             // 
             this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolNew,
+            this.toolLoad,
+            this.toolSave,
             this.toolSeparator1,
             this.toolAdd,
             this.toolEdit,
@@ -37,11 +45,40 @@ namespace MouseBot {
             this.toolCut,
             this.toolCopy,
             this.toolPaste,
-            this.toolClear});
+            this.toolClear,
+            this.toolSeparator4,
+            this.toolOptions});
             this.toolStrip.Location = new System.Drawing.Point(0, 0);
             this.toolStrip.Name = "toolStrip";
-            this.toolStrip.Size = new System.Drawing.Size(384, 25);
+            this.toolStrip.Size = new System.Drawing.Size(784, 25);
             this.toolStrip.TabIndex = 0;
+            // 
+            // toolNew
+            // 
+            this.toolNew.Image = global::MouseBot.Properties.Resources.New;
+            this.toolNew.Name = "toolNew";
+            this.toolNew.Size = new System.Drawing.Size(23, 22);
+            this.toolNew.Text = "New";
+            this.toolNew.ToolTipText = "New command list";
+            this.toolNew.Click += new System.EventHandler(this.toolClear_Click);
+            // 
+            // toolLoad
+            // 
+            this.toolLoad.Image = global::MouseBot.Properties.Resources.Load;
+            this.toolLoad.Name = "toolLoad";
+            this.toolLoad.Size = new System.Drawing.Size(23, 22);
+            this.toolLoad.Text = "Load";
+            this.toolLoad.ToolTipText = "Load commands from file";
+            this.toolLoad.Click += new System.EventHandler(this.toolLoad_Click);
+            // 
+            // toolSave
+            // 
+            this.toolSave.Image = global::MouseBot.Properties.Resources.Save;
+            this.toolSave.Name = "toolSave";
+            this.toolSave.Size = new System.Drawing.Size(23, 22);
+            this.toolSave.Text = "Save";
+            this.toolSave.ToolTipText = "Save commands to file";
+            this.toolSave.Click += new System.EventHandler(this.toolSave_Click);
             // 
             // toolSeparator1
             // 
@@ -50,7 +87,6 @@ namespace MouseBot {
             // 
             // toolAdd
             // 
-            this.toolAdd.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.toolAdd.Image = global::MouseBot.Properties.Resources.Add;
             this.toolAdd.Name = "toolAdd";
             this.toolAdd.Size = new System.Drawing.Size(23, 22);
@@ -60,7 +96,6 @@ namespace MouseBot {
             // 
             // toolEdit
             // 
-            this.toolEdit.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.toolEdit.Image = global::MouseBot.Properties.Resources.Edit;
             this.toolEdit.Name = "toolEdit";
             this.toolEdit.Size = new System.Drawing.Size(23, 22);
@@ -70,7 +105,6 @@ namespace MouseBot {
             // 
             // toolDelete
             // 
-            this.toolDelete.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.toolDelete.Image = global::MouseBot.Properties.Resources.Delete;
             this.toolDelete.Name = "toolDelete";
             this.toolDelete.Size = new System.Drawing.Size(23, 22);
@@ -85,7 +119,6 @@ namespace MouseBot {
             // 
             // toolCut
             // 
-            this.toolCut.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.toolCut.Image = global::MouseBot.Properties.Resources.Cut;
             this.toolCut.Name = "toolCut";
             this.toolCut.Size = new System.Drawing.Size(23, 22);
@@ -95,7 +128,6 @@ namespace MouseBot {
             // 
             // toolCopy
             // 
-            this.toolCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.toolCopy.Image = global::MouseBot.Properties.Resources.Copy;
             this.toolCopy.Name = "toolCopy";
             this.toolCopy.Size = new System.Drawing.Size(23, 22);
@@ -105,7 +137,6 @@ namespace MouseBot {
             // 
             // toolPaste
             // 
-            this.toolPaste.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.toolPaste.Image = global::MouseBot.Properties.Resources.Paste;
             this.toolPaste.Name = "toolPaste";
             this.toolPaste.Size = new System.Drawing.Size(23, 22);
@@ -115,13 +146,26 @@ namespace MouseBot {
             // 
             // toolClear
             // 
-            this.toolClear.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.toolClear.Image = global::MouseBot.Properties.Resources.Clear;
             this.toolClear.Name = "toolClear";
             this.toolClear.Size = new System.Drawing.Size(23, 22);
             this.toolClear.Text = "Clear";
             this.toolClear.ToolTipText = "Remove all commands";
             this.toolClear.Click += new System.EventHandler(this.toolClear_Click);
+            // 
+            // toolSeparator4
+            // 
+            this.toolSeparator4.Name = "toolSeparator4";
+            this.toolSeparator4.Size = new System.Drawing.Size(6, 25);
+            // 
+            // toolOptions
+            // 
+            this.toolOptions.Image = global::MouseBot.Properties.Resources.Options;
+            this.toolOptions.Name = "toolOptions";
+            this.toolOptions.Size = new System.Drawing.Size(23, 22);
+            this.toolOptions.Text = "Options";
+            this.toolOptions.ToolTipText = "Options";
+            this.toolOptions.Click += new System.EventHandler(this.toolOptions_Click);
             // 
             // listCommands
             // 
@@ -131,7 +175,7 @@ namespace MouseBot {
             this.listCommands.Location = new System.Drawing.Point(0, 25);
             this.listCommands.Name = "listCommands";
             this.listCommands.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
-            this.listCommands.Size = new System.Drawing.Size(384, 236);
+            this.listCommands.Size = new System.Drawing.Size(784, 336);
             this.listCommands.TabIndex = 1;
             this.listCommands.DoubleClick += new System.EventHandler(this.toolEdit_Click);
             // 
@@ -139,11 +183,12 @@ namespace MouseBot {
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(384, 261);
+            this.ClientSize = new System.Drawing.Size(784, 361);
             this.Controls.Add(this.listCommands);
             this.Controls.Add(this.toolStrip);
             this.Name = "MouseBotForm";
             this.Text = "MouseBot";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MouseBotForm_FormClosing);
             this.toolStrip.ResumeLayout(false);
             this.toolStrip.PerformLayout();
             this.ResumeLayout(false);
@@ -152,6 +197,9 @@ namespace MouseBot {
         }
 
         private System.Windows.Forms.ToolStrip toolStrip;
+        private System.Windows.Forms.ToolStripButton toolNew;
+        private System.Windows.Forms.ToolStripButton toolLoad;
+        private System.Windows.Forms.ToolStripButton toolSave;
         private System.Windows.Forms.ToolStripSeparator toolSeparator1;
         private System.Windows.Forms.ToolStripButton toolAdd;
         private System.Windows.Forms.ToolStripButton toolEdit;
@@ -161,6 +209,8 @@ namespace MouseBot {
         private System.Windows.Forms.ToolStripButton toolCopy;
         private System.Windows.Forms.ToolStripButton toolPaste;
         private System.Windows.Forms.ToolStripButton toolClear;
+        private System.Windows.Forms.ToolStripSeparator toolSeparator4;
+        private System.Windows.Forms.ToolStripButton toolOptions;
         private System.Windows.Forms.ListBox listCommands;
     }
 }

@@ -11,6 +11,11 @@ namespace MouseBot
     public enum VirtualKeyCode : ushort
     {
         /// <summary>
+        /// No key.
+        /// </summary>
+        NONE = 0x00,
+
+        /// <summary>
         /// Backspace key.
         /// </summary>
         BACK = 0x08,

@@ -31,6 +31,7 @@ namespace MouseBot
     /// <summary>
     /// Represents input flags for mouse input event.
     /// </summary>
+    [Flags]
     public enum MouseFlag : uint
     {
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -13,6 +14,14 @@ namespace MouseBot.Tests
     /// </summary>
     internal static class Forms
     {
+        /// <summary>Points the user's application data folder at a new empty one.</summary>
+        public static string NewConfig()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
+            return folder;
+        }
+
         public static T Get<T>(object owner, string name)
         {
             var field = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
@@ -34,16 +43,22 @@ namespace MouseBot.Tests
             return Items(form).Cast<object>().Select(item => item.ToString()).ToArray();
         }
 
-        /// <summary>Runs an action that opens a modal dialog of type T, and answers it once it is shown.</summary>
+        /// <summary>Runs an action that opens a modal dialog of type T, and answers it once it is shown.
+        /// A dialog that the answer leaves open is cancelled, so that the test fails instead of hanging.</summary>
         public static void Answer<T>(Action open, Action<T> answer) where T : Form
         {
             var timer = new Timer { Interval = 50 };
+            bool answered = false;
             timer.Tick += (sender, e) =>
             {
                 var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialog != null)
+                if (dialog != null && answered)
                 {
-                    timer.Stop();
+                    dialog.DialogResult = DialogResult.Abort;
+                }
+                else if (dialog != null)
+                {
+                    answered = true;
                     answer(dialog);
                 }
             };

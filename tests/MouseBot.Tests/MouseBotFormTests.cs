@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,6 +10,8 @@ namespace MouseBot.Tests
         private static readonly InputCommand Click = new InputCommand { InputAction = InputAction.MouseClick, Location = new Point(200, 150), MouseFlag = MouseFlag.LEFTDOWN | MouseFlag.LEFTUP };
         private static readonly InputCommand Text = new InputCommand { InputAction = InputAction.TextInput, Text = "hello" };
         private static readonly InputCommand Delay = new InputCommand { InputAction = InputAction.Delay, Delay = new InputDelay { Second = 1 } };
+
+        private readonly string config = Forms.NewConfig();
 
         internal static void Add(MouseBotForm form, InputCommand command)
         {
@@ -90,6 +93,76 @@ namespace MouseBot.Tests
                 Forms.Click(form, "toolClear");
                 Assert.Empty(list.Items);
             }
+        }
+
+        [Fact]
+        public void NewEmptiesAndLoadReadsBackWhatSaveWrote()
+        {
+            using (var form = new MouseBotForm())
+            {
+                Forms.Items(form).AddRange(new object[] { Click, Text, Delay });
+                var lines = Forms.Lines(form);
+                foreach (var name in new[] { "x.xml", "x.bin" })
+                {
+                    var path = Path.Combine(config, name);
+                    form.SaveCommands(path);
+                    Forms.Click(form, "toolNew");
+                    Assert.Empty(Forms.Items(form));
+                    form.LoadCommands(path);
+                    Assert.Equal(lines, Forms.Lines(form));
+                }
+
+                Assert.StartsWith("<?xml", File.ReadAllText(Path.Combine(config, "x.xml")));
+            }
+        }
+
+        private static void SetOptions(MouseBotForm form, string button, Keys stop, bool tray, bool restore)
+        {
+            Forms.Answer<OptionsDialog>(() => Forms.Click(form, "toolOptions"), dialog =>
+            {
+                Forms.Get<ComboBox>(dialog, "comboHotkeyStop").SelectedItem = stop;
+                Forms.Get<CheckBox>(dialog, "checkSystemTray").Checked = tray;
+                Forms.Get<CheckBox>(dialog, "checkRestoreSession").Checked = restore;
+                Forms.Get<Button>(dialog, button).PerformClick();
+            });
+        }
+
+        [Fact]
+        public void OptionsConfirmedWithOkAreKeptAfterARestartAndCancelledOnesAreNot()
+        {
+            using (var form = new MouseBotForm())
+            {
+                form.Show();
+                SetOptions(form, "buttonOK", Keys.End, false, true);
+                SetOptions(form, "buttonCancel", Keys.Home, true, true);
+            }
+
+            using (var form = new MouseBotForm())
+            {
+                form.Show();
+                Forms.Answer<OptionsDialog>(() => Forms.Click(form, "toolOptions"), dialog =>
+                {
+                    Assert.Equal(Keys.End, Forms.Get<ComboBox>(dialog, "comboHotkeyStop").SelectedItem);
+                    Assert.False(Forms.Get<CheckBox>(dialog, "checkSystemTray").Checked);
+                    dialog.Close();
+                });
+            }
+        }
+
+        [Fact]
+        public void TheListLeftAtClosingIsRestoredOnlyWithRestoreSessionOn()
+        {
+            var form = new MouseBotForm();
+            form.Show();
+            Forms.Items(form).AddRange(new object[] { Click, Text });
+            form.Close();
+            form = new MouseBotForm();
+            Assert.Equal(new[] { Click.ToString(), Text.ToString() }, Forms.Lines(form));
+
+            form.Show();
+            SetOptions(form, "buttonOK", Keys.Next, true, false);
+            form.Close();
+            Assert.Empty(Forms.Items(new MouseBotForm()));
         }
     }
 }
