@@ -4,6 +4,10 @@ namespace MouseBot {
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing) {
+            if (disposing) {
+                _player.Stop();
+                _hotKeys.Dispose();
+            }
             if (disposing && (components != null)) {
                 components.Dispose();
             }
@@ -25,9 +29,13 @@ namespace MouseBot {
             this.toolCopy = new System.Windows.Forms.ToolStripButton();
             this.toolPaste = new System.Windows.Forms.ToolStripButton();
             this.toolClear = new System.Windows.Forms.ToolStripButton();
+            this.toolSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolPlay = new System.Windows.Forms.ToolStripButton();
+            this.toolStop = new System.Windows.Forms.ToolStripButton();
             this.toolSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.toolOptions = new System.Windows.Forms.ToolStripButton();
             this.listCommands = new System.Windows.Forms.ListBox();
+            this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.toolStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -46,6 +54,9 @@ namespace MouseBot {
             this.toolCopy,
             this.toolPaste,
             this.toolClear,
+            this.toolSeparator3,
+            this.toolPlay,
+            this.toolStop,
             this.toolSeparator4,
             this.toolOptions});
             this.toolStrip.Location = new System.Drawing.Point(0, 0);
@@ -153,6 +164,29 @@ namespace MouseBot {
             this.toolClear.ToolTipText = "Remove all commands";
             this.toolClear.Click += new System.EventHandler(this.toolClear_Click);
             // 
+            // toolSeparator3
+            // 
+            this.toolSeparator3.Name = "toolSeparator3";
+            this.toolSeparator3.Size = new System.Drawing.Size(6, 25);
+            // 
+            // toolPlay
+            // 
+            this.toolPlay.Image = global::MouseBot.Properties.Resources.Play;
+            this.toolPlay.Name = "toolPlay";
+            this.toolPlay.Size = new System.Drawing.Size(23, 22);
+            this.toolPlay.Text = "Play";
+            this.toolPlay.ToolTipText = "Play commands";
+            this.toolPlay.Click += new System.EventHandler(this.toolPlay_Click);
+            // 
+            // toolStop
+            // 
+            this.toolStop.Image = global::MouseBot.Properties.Resources.Stop;
+            this.toolStop.Name = "toolStop";
+            this.toolStop.Size = new System.Drawing.Size(23, 22);
+            this.toolStop.Text = "Stop";
+            this.toolStop.ToolTipText = "Stop playing";
+            this.toolStop.Click += new System.EventHandler(this.toolStop_Click);
+            // 
             // toolSeparator4
             // 
             this.toolSeparator4.Name = "toolSeparator4";
@@ -179,6 +213,11 @@ namespace MouseBot {
             this.listCommands.TabIndex = 1;
             this.listCommands.DoubleClick += new System.EventHandler(this.toolEdit_Click);
             // 
+            // notifyIcon
+            // 
+            this.notifyIcon.Text = "MouseBot";
+            this.notifyIcon.MouseClick += new System.Windows.Forms.MouseEventHandler(this.notifyIcon_MouseClick);
+            // 
             // MouseBotForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -189,6 +228,7 @@ namespace MouseBot {
             this.Name = "MouseBotForm";
             this.Text = "MouseBot";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MouseBotForm_FormClosing);
+            this.Resize += new System.EventHandler(this.MouseBotForm_Resize);
             this.toolStrip.ResumeLayout(false);
             this.toolStrip.PerformLayout();
             this.ResumeLayout(false);
@@ -209,8 +249,12 @@ namespace MouseBot {
         private System.Windows.Forms.ToolStripButton toolCopy;
         private System.Windows.Forms.ToolStripButton toolPaste;
         private System.Windows.Forms.ToolStripButton toolClear;
+        private System.Windows.Forms.ToolStripSeparator toolSeparator3;
+        private System.Windows.Forms.ToolStripButton toolPlay;
+        private System.Windows.Forms.ToolStripButton toolStop;
         private System.Windows.Forms.ToolStripSeparator toolSeparator4;
         private System.Windows.Forms.ToolStripButton toolOptions;
         private System.Windows.Forms.ListBox listCommands;
+        private System.Windows.Forms.NotifyIcon notifyIcon;
     }
 }

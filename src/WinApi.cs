@@ -503,5 +503,37 @@ namespace MouseBot
         /// <returns>Result of the next hook.</returns>
         [DllImport("user32.dll", SetLastError = true)]
         public static extern IntPtr CallNextHookEx(IntPtr hook, int code, IntPtr wParam, IntPtr lParam);
+
+        /// <summary>
+        /// Synthesizes keystrokes, mouse motions and button clicks.
+        /// </summary>
+        /// <param name="count">Number of inputs.</param>
+        /// <param name="inputs">Inputs to send.</param>
+        /// <param name="size">Size of INPUT structure.</param>
+        /// <returns>Number of inputs sent.</returns>
+        [DllImport("user32.dll", SetLastError = true)]
+        public static extern uint SendInput(uint count, INPUT[] inputs, int size);
+
+        /// <summary>
+        /// Defines a system-wide hotkey.
+        /// </summary>
+        /// <param name="hWnd">Window that receives WM_HOTKEY.</param>
+        /// <param name="id">Hotkey identifier.</param>
+        /// <param name="modifiers">Modifier keys.</param>
+        /// <param name="key">Virtual-key code.</param>
+        /// <returns>True if succesfull.</returns>
+        [DllImport("user32.dll", SetLastError = true)]
+        [return: MarshalAs(UnmanagedType.Bool)]
+        public static extern bool RegisterHotKey(IntPtr hWnd, int id, uint modifiers, uint key);
+
+        /// <summary>
+        /// Frees a hotkey.
+        /// </summary>
+        /// <param name="hWnd">Window of the hotkey.</param>
+        /// <param name="id">Hotkey identifier.</param>
+        /// <returns>True if succesfull.</returns>
+        [DllImport("user32.dll", SetLastError = true)]
+        [return: MarshalAs(UnmanagedType.Bool)]
+        public static extern bool UnregisterHotKey(IntPtr hWnd, int id);
     }
 }

@@ -18,7 +18,7 @@ namespace MouseBot
         /// </summary>
         public Window()
         {
-            CreateHandle(new CreateParams());
+            CreateHandle(new CreateParams { Caption = string.Empty });
         }
 
         /// <summary>

@@ -22,6 +22,19 @@ namespace MouseBot.Tests
             return folder;
         }
 
+        /// <summary>Handles window messages until the condition holds or the time runs out.</summary>
+        public static bool Pump(Func<bool> until, int milliseconds = 3000)
+        {
+            var end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!until() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+
+            return until();
+        }
+
         public static T Get<T>(object owner, string name)
         {
             var field = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);

@@ -162,7 +162,10 @@ namespace MouseBot.Tests
             form.Show();
             SetOptions(form, "buttonOK", Keys.Next, true, false);
             form.Close();
-            Assert.Empty(Forms.Items(new MouseBotForm()));
+            using (form = new MouseBotForm())
+            {
+                Assert.Empty(Forms.Items(form));
+            }
         }
     }
 }
