@@ -42,11 +42,6 @@ namespace MouseBot
         /// <param name="options">Repeat options.</param>
         public void Play(IList<InputCommand> commands, Options options)
         {
-            if (IsPlaying)
-            {
-                return;
-            }
-
             _stop.Reset();
             _thread = new Thread(() => Run(commands, options)) { IsBackground = true };
             _thread.Start();
