@@ -1,5 +1,7 @@
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -34,8 +36,13 @@ namespace MouseBot.Tests
             target.Controls.Add(box);
             target.Show();
             target.Activate();
-            Forms.Pump(() => box.Focused && box.PointToScreen(Point.Empty).Y >= 700, 1000);
-            click = new InputCommand { InputAction = InputAction.MouseClick, Location = box.PointToScreen(new Point(20, 5)), MouseFlag = MouseFlag.LEFTDOWN | MouseFlag.LEFTUP };
+            Forms.Pump(() => box.Focused, 1000);
+            Forms.Pump(() => false, 300);
+
+            // Where X has the box: Mono's PointToScreen passes through wrong points while the window manager frames the window
+            var xdotool = Process.Start(new ProcessStartInfo("xdotool", "getwindowgeometry --shell " + box.Handle) { UseShellExecute = false, RedirectStandardOutput = true });
+            var values = xdotool.StandardOutput.ReadToEnd().Split('\n').Where(line => line.Contains("=")).ToDictionary(line => line.Split('=')[0], line => int.Parse(line.Split('=')[1]));
+            click = new InputCommand { InputAction = InputAction.MouseClick, Location = new Point(values["X"] + 20, values["Y"] + 5), MouseFlag = MouseFlag.LEFTDOWN | MouseFlag.LEFTUP };
             return box;
         }
 
