@@ -26,8 +26,8 @@ namespace MouseBot {
             // Coordinates follow the cursor only on the two mouse tabs. On the other tabs the
             // events are still received but change nothing.
             if (this.tabControl.SelectedIndex == 0) { // Mouse Click
-                // Assigning Value outside the control's Minimum or Maximum throws. The maximums
-                // are set from the primary screen size in CommandDialog_Load.
+                // Assigning Value outside the control's Minimum or Maximum throws. The ranges
+                // are set from the bounds of all screens in CommandDialog_Load.
                 this.numericClickX.Value = e.X;
                 this.numericClickY.Value = e.Y;
             }
@@ -41,17 +41,22 @@ namespace MouseBot {
 
         private void CommandDialog_Load(object sender, EventArgs e) {
                       // Set Initial value ranges of controls
-            int screenWidth = Screen.PrimaryScreen.Bounds.Width;
-            int screenHeight = Screen.PrimaryScreen.Bounds.Height;
+            Rectangle screens = SystemInformation.VirtualScreen;
+            int screenWidth = screens.Right;
+            int screenHeight = screens.Bottom;
 
             this.numericClickX.Maximum = screenWidth;
             this.numericClickY.Maximum = screenHeight;
+            this.numericClickX.Minimum = screens.Left;
+            this.numericClickY.Minimum = screens.Top;
             
             this.comboClickButton.SelectedIndex = 0;  // Mouse Click
             this.comboClickAction.SelectedIndex = 0;
             
             this.numericMoveX.Maximum = screenWidth;  // Mouse Move
             this.numericMoveY.Maximum = screenHeight;
+            this.numericMoveX.Minimum = screens.Left;
+            this.numericMoveY.Minimum = screens.Top;
 
             // This replaces the placeholder items from the designer. The items are boxed
             // VirtualKeyCode values, which GetCommand casts back and SetCommand matches by value.
@@ -408,6 +413,8 @@ namespace MouseBot {
         /// hook once and stops it once on close.
         /// </summary>
         private void CommandDialog_FormClosed(object sender, FormClosedEventArgs e) {
+            MouseHook.MouseMoved -= new MouseEventHandler(this.MouseHook_MouseMoved);
+            MouseHook.Clicked -= new MouseEventHandler(this.MouseHook_Clicked);
             MouseHook.Stop();
         } // CommandDialog_FormClosed()
 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -69,7 +71,7 @@ namespace MouseBot
             try
             {
                 // Open file for writing
-                using (var fs = File.OpenWrite(path))
+                using (var fs = File.Create(path))
                 {
                     // Serialize data
                     formatter.Serialize(fs, data);
@@ -138,7 +140,7 @@ namespace MouseBot
         /// <returns>Returns loaded object or null.</returns>
         public static T LoadBinary<T>(string path, bool suppress = true)
         {
-            var formatter = new BinaryFormatter();
+            var formatter = new BinaryFormatter { Binder = new DataBinder() };
 
             try
             {
@@ -230,6 +232,45 @@ namespace MouseBot
                 stream.Seek(0, SeekOrigin.Begin);
 
                 return (T)formatter.Deserialize(stream);
+            }
+        }
+
+        /// <summary>
+        /// Lets a loaded binary file make only this program's data types, their lists, arrays,
+        /// points, strings and primitives, and no other type that its bytes name.
+        /// </summary>
+        private sealed class DataBinder : SerializationBinder
+        {
+            /// <summary>
+            /// Returns the named type if it is data, throws otherwise.
+            /// </summary>
+            /// <param name="assemblyName">Assembly name.</param>
+            /// <param name="typeName">Type name.</param>
+            /// <returns>Returns the type.</returns>
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                var type = Type.GetType(typeName + ", " + assemblyName, true);
+
+                if (!IsData(type))
+                {
+                    throw new SerializationException("Type not allowed in a data file: " + type);
+                }
+
+                return type;
+            }
+
+            /// <summary>
+            /// Tells if a type is data that the program saves.
+            /// </summary>
+            /// <param name="type">Type.</param>
+            /// <returns>Returns true for data types.</returns>
+            private static bool IsData(Type type)
+            {
+                return type.Assembly == typeof(Util).Assembly || type.IsPrimitive ||
+                    type == typeof(string) || type == typeof(Point) ||
+                    (type.IsArray && IsData(type.GetElementType())) ||
+                    (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>) &&
+                    IsData(type.GetGenericArguments()[0]));
             }
         }
     }

@@ -1,5 +1,7 @@
+using System;
 using System.Drawing;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Xunit;
 
@@ -113,6 +115,25 @@ namespace MouseBot.Tests
                 }
 
                 Assert.StartsWith("<?xml", File.ReadAllText(Path.Combine(config, "x.xml")));
+
+                var other = Path.Combine(config, "other.bin");
+                Util.SaveBinary(new OtherType(), other);
+                form.LoadCommands(other);
+                Assert.Empty(Forms.Items(form));
+                Assert.False(OtherType.Made);
+            }
+        }
+
+        /// <summary>A type that a binary file can name and that isn't the program's data.</summary>
+        [Serializable]
+        public class OtherType
+        {
+            public static bool Made;
+
+            [OnDeserialized]
+            private void Deserialized(StreamingContext context)
+            {
+                Made = true;
             }
         }
 
