@@ -42,19 +42,17 @@ namespace MouseBot {
         private void CommandDialog_Load(object sender, EventArgs e) {
                       // Set Initial value ranges of controls
             Rectangle screens = SystemInformation.VirtualScreen;
-            int screenWidth = screens.Right;
-            int screenHeight = screens.Bottom;
 
-            this.numericClickX.Maximum = screenWidth;
-            this.numericClickY.Maximum = screenHeight;
+            this.numericClickX.Maximum = screens.Right;
+            this.numericClickY.Maximum = screens.Bottom;
             this.numericClickX.Minimum = screens.Left;
             this.numericClickY.Minimum = screens.Top;
             
             this.comboClickButton.SelectedIndex = 0;  // Mouse Click
             this.comboClickAction.SelectedIndex = 0;
             
-            this.numericMoveX.Maximum = screenWidth;  // Mouse Move
-            this.numericMoveY.Maximum = screenHeight;
+            this.numericMoveX.Maximum = screens.Right;  // Mouse Move
+            this.numericMoveY.Maximum = screens.Bottom;
             this.numericMoveX.Minimum = screens.Left;
             this.numericMoveY.Minimum = screens.Top;
 
